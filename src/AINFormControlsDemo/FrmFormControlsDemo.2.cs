@@ -55,11 +55,13 @@ namespace AINFormControlsDemo
         }
 
         /// <summary>
-        /// After SelectAllItems, the names of all selected items are appended to the mirror list.
+        /// After SelectAllItems, the mirror list is refilled with the names of all selected items,
+        /// so a name that was selected before is not listed twice.
         /// </summary>
         private void AinCustomButtonSelectAll_Click(object sender, EventArgs e)
         {
             AinCustomListBoxStyle1Demo.SelectAllItems();
+            AinStringListSelectedItems.Clear();
             var SelectedItems = AinCustomListBoxStyle1Demo.GetSelectedItems();
             foreach (var item in SelectedItems)
             {
@@ -476,13 +478,13 @@ namespace AINFormControlsDemo
         }
 
         /// <summary>
-        /// Both stopwatch logs are emptied on stop-with-reset.
+        /// Both stopwatch logs are emptied on stop-with-reset, then the stop itself is logged.
         /// </summary>
         private void AinStopwatchControl1_StopStopwatch(object sender, EventArgs e)
         {
-            AddStopwatchEventLog("StopStopwatch", "Остановка секундомера со сбросом");
             AinCustomTextBoxAINStopwatchEventLog.InnerText = "";
             AinCustomTextBoxAINStopwatchDeltasLog.InnerText = "";
+            AddStopwatchEventLog("StopStopwatch", "Остановка секундомера со сбросом");
         }
 
         protected override void Dispose(bool disposing)
