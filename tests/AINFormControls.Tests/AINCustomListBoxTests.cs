@@ -62,6 +62,12 @@ namespace AINFormControls.Tests
                 FormDriver.Click(Item(list, "выбери меня"));
                 Assert.Equal(new[] { "тестовый элемент 2" }, selected.StringItems);
 
+                FormDriver.Click(FormDriver.Find<AINCustomButton>(form, "AinCustomButtonSelectAll"));
+                Assert.Equal(list.StringItems, selected.StringItems);
+                FormDriver.Click(FormDriver.Find<AINCustomButton>(form, "AinCustomButtonDeselectAll"));
+                Assert.Empty(selected.StringItems);
+                FormDriver.Click(Item(list, "тестовый элемент 2"));
+
                 var newElement = FormDriver.Find<TextBox>(form, "TextBoxNewElement");
                 var add = FormDriver.Find<AINCustomButton>(form, "AinCustomButtonAddNewElement");
                 newElement.Text = "   ";

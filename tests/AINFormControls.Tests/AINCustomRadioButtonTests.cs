@@ -24,7 +24,7 @@ namespace AINFormControls.Tests
                 FormDriver.Click(enabled[0]);
                 Assert.True(enabled[0].Checked);
                 FormDriver.Click(enabled[1]);
-                Assert.Same(enabled[1], Assert.Single(radios.Where(r => r.Checked)));
+                Assert.Same(enabled[1], Assert.Single(radios, r => r.Checked));
 
                 var disabled = radios.First(r => !r.Enabled);
                 FormDriver.Click(disabled);

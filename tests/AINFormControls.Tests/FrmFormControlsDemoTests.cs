@@ -1,4 +1,5 @@
 using AINFormControlsDemo;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -33,6 +34,7 @@ namespace AINFormControls.Tests
 
                 Assert.Equal(4, FormDriver.Find<AINStringList>(form, "AinStringListDynamicallyFilled").StringItems.Length);
                 Assert.False(FormDriver.Find<AINCustomButton>(form, "AinCustomButtonClearTestLog").Enabled);
+                Assert.Equal("Свои изображения для элемента", FormDriver.Find<AINCustomListBox>(form, "AinCustomListBoxStyle1Demo").StringItems.Last());
             }
         }
     }
