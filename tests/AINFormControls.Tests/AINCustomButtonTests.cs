@@ -48,6 +48,24 @@ namespace AINFormControls.Tests
         }
 
         [Fact]
+        public void QuickSecondClickIsOneMoreClickNotADoubleClick()
+        {
+            using (var form = FormDriver.ShowForm())
+            {
+                FormDriver.DoubleClick(FormDriver.Find<AINCustomButton>(form, "AinCustomButtonArrowUp"));
+                Assert.Equal("Нажата кнопка \"Вверх\"\r\nНажата кнопка \"Вверх\"\r\n", FormDriver.Find<TextBox>(form, "TextBoxLog").Text);
+
+                var checkBox = FormDriver.Find<AINCustomCheckBox>(form, "AinCustomCheckBoxDefaultStyle3");
+                FormDriver.DoubleClick(checkBox);
+                Assert.False(checkBox.Checked);
+
+                var list = FormDriver.Find<AINCustomListBox>(form, "AinCustomListBoxStyle1Demo");
+                FormDriver.DoubleClick(AINCustomListBoxTests.Item(list, "выбери меня"));
+                Assert.Empty(FormDriver.Find<AINStringList>(form, "AinStringListSelectedItems").StringItems);
+            }
+        }
+
+        [Fact]
         public void RightClickRaisesOnlyButtonRightClick()
         {
             using (var button = new AINCustomButton { ButtonText = "Кнопка", Size = new Size(100, 30) })

@@ -10,7 +10,7 @@ namespace AINFormControls.Tests
     /// </summary>
     public class AINCustomListBoxTests
     {
-        private static AINCustomListBoxItem Item(Control parent, string name)
+        internal static AINCustomListBoxItem Item(Control parent, string name)
         {
             foreach (Control child in parent.Controls)
             {

@@ -63,6 +63,20 @@ namespace AINFormControls.Tests
         }
 
         /// <summary>
+        /// Два быстрых клика левой кнопкой сообщениями окну элемента, как их шлёт система: второе нажатие - WM_LBUTTONDBLCLK
+        /// </summary>
+        public static void DoubleClick(Control control)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            var point = (IntPtr)((control.Height / 2 << 16) | control.Width / 2);
+            foreach (int msg in new[] { 0x0201, 0x0202, 0x0203, 0x0202 })
+            {
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == 0x0202 ? 0 : 1), point) });
+            }
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// Выполняет действие, закрывая появившиеся окна сообщений, и возвращает их текст (null, если окна не было;
         /// тексты нескольких окон - через перевод строки)
         /// </summary>
