@@ -238,6 +238,33 @@ namespace AINFormControls
         }
 
         /// <summary>
+        /// Части не масштабируются сами по себе: их раскладывает ScaleControl по масштабированным размерам
+        /// </summary>
+        protected override bool ScaleChildren
+        {
+            get { return false; }
+        }
+
+        /// <summary>
+        /// Масштабирует вместе с элементом заданные размеры частей, чтобы свойства давали настоящие размеры,
+        /// а следующая раскладка их сохраняла
+        /// </summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if ((specified & BoundsSpecified.Width) != 0)
+            {
+                mainButtonWidth = (int)Math.Round(mainButtonWidth * factor.Width);
+                dropdownButtonWidth = (int)Math.Round(dropdownButtonWidth * factor.Width);
+            }
+            if ((specified & BoundsSpecified.Height) != 0)
+            {
+                buttonsHeight = (int)Math.Round(buttonsHeight * factor.Height);
+            }
+            LayoutButtons();
+        }
+
+        /// <summary>
         /// Ставит основную кнопку слева, выпадающую за ней и подгоняет размер элемента под обе
         /// </summary>
         private void LayoutButtons()

@@ -51,6 +51,25 @@ namespace AINFormControls.Tests
         }
 
         [Fact]
+        public void PartsKeepTheirScaledSizesWhenAMenuItemLaysThemOutAgain()
+        {
+            using (var form = FormDriver.ShowForm())
+            {
+                var button1 = FormDriver.Find<AINDropdownButton>(form, "AinDropdownButton1");
+                Assert.Equal(Part(button1, button1.MainButtonText).Width, button1.MainButtonWidth);
+
+                var button3 = FormDriver.Find<AINDropdownButton>(form, "AinDropdownButton3");
+                int height = button3.Height, dropdownWidth = Part(button3, "").Width;
+                foreach (ToolStripItem item in button3.DropdownContextMenu.Items)
+                {
+                    item.PerformClick();
+                    Assert.Equal(height, button3.Height);
+                    Assert.Equal(dropdownWidth, Part(button3, "").Width);
+                }
+            }
+        }
+
+        [Fact]
         public void DisabledOrHiddenPartRaisesNothing()
         {
             using (var host = new Form())
