@@ -328,9 +328,10 @@ namespace AINFormControlsDemo
             if (!AinCustomTextBoxNameWithValidation.IsContainsNonEmptyPlaceholderText() && AinCustomTextBoxNameWithValidation.InnerText.Length > 0)
             {
                 string s = AinCustomTextBoxNameWithValidation.InnerText;
-                // The pattern matches zero or more letters from the А-Я and а-я ranges and nothing
-                // else. Spaces, hyphens and Latin letters all give the error status.
-                var r = new Regex("^[А-Яа-я]*$");
+                // The pattern matches zero or more letters from the А-Я and а-я ranges and Ё, ё
+                // (which lie outside them), and nothing else. Spaces, hyphens and Latin letters
+                // all give the error status.
+                var r = new Regex("^[А-Яа-яЁё]*$");
                 if (r.IsMatch(s))
                 {
                     AinCustomTextBoxNameWithValidation.Status = AINCustomTextBoxStatus.OK;
