@@ -1,5 +1,3 @@
-using System;
-
 namespace AINFormControlsDemo
 {
     partial class FrmFormControlsDemo

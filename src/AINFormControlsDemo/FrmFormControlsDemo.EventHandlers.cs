@@ -2,7 +2,6 @@ using AINFormControls;
 using System;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Timer = System.Windows.Forms.Timer;
 
 
 namespace AINFormControlsDemo

@@ -1,6 +1,3 @@
-using AINFormControls;
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace AINFormControlsDemo
