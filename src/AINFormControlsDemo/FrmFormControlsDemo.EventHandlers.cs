@@ -36,8 +36,8 @@ namespace AINFormControlsDemo
             // is nothing left to report. Each name is then removed from the mirror list one
             // occurrence at a time, so with duplicate names each selected item removes one
             // matching entry.
-            var SelectedItems = AinCustomListBoxStyle1Demo.GetSelectedItems();
-            foreach (var item in SelectedItems)
+            var selectedItems = AinCustomListBoxStyle1Demo.GetSelectedItems();
+            foreach (var item in selectedItems)
             {
                 AinStringListSelectedItems.RemoveFirstMatchingItem(item.ReadableName);
             }
@@ -61,8 +61,8 @@ namespace AINFormControlsDemo
         {
             AinCustomListBoxStyle1Demo.SelectAllItems();
             AinStringListSelectedItems.Clear();
-            var SelectedItems = AinCustomListBoxStyle1Demo.GetSelectedItems();
-            foreach (var item in SelectedItems)
+            var selectedItems = AinCustomListBoxStyle1Demo.GetSelectedItems();
+            foreach (var item in selectedItems)
             {
                 AinStringListSelectedItems.AddItem(item.ReadableName);
             }

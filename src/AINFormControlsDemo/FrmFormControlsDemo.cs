@@ -468,13 +468,13 @@ namespace AINFormControlsDemo
 		{
 			if (AinDropdownButton4.DropdownButtonEnabled)
 			{
-				this.ButtonEnableDisableDropdownButton.Text = ("Разрешить выпадающую кнопку");
+				this.ButtonEnableDisableDropdownButton.Text = "Разрешить выпадающую кнопку";
 				AinDropdownButton4.DropdownButtonEnabled = false;
 
 			}
 			else
 			{
-				this.ButtonEnableDisableDropdownButton.Text = ("Запретить выпадающую кнопку");
+				this.ButtonEnableDisableDropdownButton.Text = "Запретить выпадающую кнопку";
 				AinDropdownButton4.DropdownButtonEnabled = true;
 			}
 			return;
